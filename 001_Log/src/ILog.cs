@@ -1,0 +1,11 @@
+namespace Interface
+{
+    public interface ILog
+    {
+        void WriteErrorEvent(string errorMessage);
+
+        void WriteApplicationEvent(string applicationMessage);
+
+        void WriteSecurityEvent(string securityMessage);
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Interface;
+using Log;
+using Xunit;
+
+namespace SimpleReflector.Tests
+{
+    // Every test that captures Console.Out stays in this class, since xunit runs classes in
+    // parallel.
+    public class ConsoleTests
+    {
+        private static string[] Capture(Action action)
+        {
+            TextWriter original = Console.Out;
+            StringWriter writer = new StringWriter();
+            Console.SetOut(writer);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(original);
+            }
+            return writer.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        [Fact]
+        public void MainWithNoArgumentScansForILogAndPrintsTicks()
+        {
+            string[] lines = Capture(() => Assembly.Load("SimpleReflector").EntryPoint.Invoke(null, new object[] { new string[0] }));
+
+            Assert.Equal(2, lines.Length);
+            Assert.Equal("application: Initialized1...", lines[0]);
+            Assert.True(long.TryParse(lines[1], out _), lines[1]);
+        }
+
+        [Fact]
+        public void MyLogWritesEachEventWithItsLabel()
+        {
+            ILog log = new MyLog();
+
+            string[] lines = Capture(() =>
+            {
+                log.WriteErrorEvent("disk full");
+                log.WriteSecurityEvent("denied");
+                log.WriteErrorEvent(null);
+            });
+
+            Assert.Equal(new[] { "error: disk full", "security: denied", "error: " }, lines);
+        }
+    }
+}
