@@ -27,13 +27,15 @@ namespace SimpleReflector.Tests
             return writer.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
         }
 
-        [Fact]
-        public void MainWithNoArgumentScansForILogAndPrintsTicks()
+        [Theory]
+        [InlineData(new string[0], "application: Initialized1...")]
+        [InlineData(new[] { "2" }, "application: Initialized2...")]
+        public void MainWritesTheEventAndTheTicks(string[] args, string expected)
         {
-            string[] lines = Capture(() => Assembly.Load("SimpleReflector").EntryPoint.Invoke(null, new object[] { new string[0] }));
+            string[] lines = Capture(() => Assembly.Load("SimpleReflector").EntryPoint.Invoke(null, new object[] { args }));
 
             Assert.Equal(2, lines.Length);
-            Assert.Equal("application: Initialized1...", lines[0]);
+            Assert.Equal(expected, lines[0]);
             Assert.True(long.TryParse(lines[1], out _), lines[1]);
         }
 

@@ -1,6 +1,8 @@
 using System;
 using Interface;
 
+[assembly: Log.LogInterfaceType("Log.MyLog")]
+
 namespace Log
 {
     public class MyLog : ILog

@@ -12,7 +12,14 @@ namespace SimpleReflector
             Program p = new Program();
             // Elapsed time is printed in ticks, 100 ns each: 10,000,000 ticks is one second.
             long l1 = DateTime.Now.Ticks;
-            p.LoadTest1();
+            if (args.Length > 0 && args[0] == "2")
+            {
+                p.LoadTest2();
+            }
+            else
+            {
+                p.LoadTest1();
+            }
             long l2 = DateTime.Now.Ticks;
             Console.WriteLine(l2 - l1);
         }
